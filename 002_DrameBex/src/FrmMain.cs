@@ -55,13 +55,13 @@ namespace DrameBex
 			this.AddCountriesToCombo();
 			this.folderList = CreateFolderList();
 			this.WaitPanel(true);
-			this.ShowFolderList(this.lstChannels, ChannelType.TV);
-			this.ShowFolderList(this.lstRadio, ChannelType.RADIO);
+			this.ShowFolderList(this.lstChannels, ChannelType.Television);
+			this.ShowFolderList(this.lstRadio, ChannelType.Radio);
 			this.WaitPanel(false);
 			// Moving the selection from none to index 0 raises cmbType_SelectedIndexChanged, which
 			// fills the recent and favourite lists with TV channels only.
 			this.cmbType.SelectedIndex = 0;
-			this.crtChannelType = ChannelType.TV;
+			this.crtChannelType = ChannelType.Television;
 			this.Visible = true;
 			this.lstRecent.Visible = true;
 			this.lstFavorites.Visible = true;
@@ -418,8 +418,8 @@ namespace DrameBex
 				if (rename.ShowDialog() == DialogResult.OK)
 				{
 					this.WaitPanel(true);
-					ShowFolderList(this.lstChannels, ChannelType.TV);
-					ShowFolderList(this.lstRadio, ChannelType.RADIO);
+					ShowFolderList(this.lstChannels, ChannelType.Television);
+					ShowFolderList(this.lstRadio, ChannelType.Radio);
 					this.WaitPanel(false);
 				}
 			}
@@ -437,8 +437,8 @@ namespace DrameBex
 				// The dialog's folder list replaces this one outright.
 				this.folderList = manage.FolderList;
 				this.WaitPanel(true);
-				this.ShowFolderList(this.lstChannels, ChannelType.TV);
-				this.ShowFolderList(this.lstRadio, ChannelType.RADIO);
+				this.ShowFolderList(this.lstChannels, ChannelType.Television);
+				this.ShowFolderList(this.lstRadio, ChannelType.Radio);
 				this.WaitPanel(false);
 			}
 		}
@@ -598,8 +598,8 @@ namespace DrameBex
 					XMLFolder folder = item.Tag as XMLFolder;
 					if (folder.Name == "..")
 					{
-						this.ShowFolderList(this.lstChannels, ChannelType.TV);
-						this.ShowFolderList(this.lstRadio, ChannelType.RADIO);
+						this.ShowFolderList(this.lstChannels, ChannelType.Television);
+						this.ShowFolderList(this.lstRadio, ChannelType.Radio);
 					}
 					else
 					{
@@ -837,8 +837,8 @@ namespace DrameBex
 			// Index 0 is "(All)", so the folder view returns.
 			if (this.cmbCountry.SelectedIndex == 0)	
 			{
-				this.ShowFolderList(this.lstChannels, ChannelType.TV);
-				this.ShowFolderList(this.lstRadio, ChannelType.RADIO);
+				this.ShowFolderList(this.lstChannels, ChannelType.Television);
+				this.ShowFolderList(this.lstRadio, ChannelType.Radio);
 			}
 			else
 			{
@@ -857,8 +857,8 @@ namespace DrameBex
 			this.lstChannels.Visible = t;
 			if (t)
 			{
-				this.FilterLists(ChannelType.TV);
-				this.crtChannelType = ChannelType.TV;
+				this.FilterLists(ChannelType.Television);
+				this.crtChannelType = ChannelType.Television;
 				// crtList changes only while the Channels tab is showing. On the other tabs it
 				// must stay on the recent or favourites list.
 				if (this.tabPlayList.SelectedTab == tabChannels)
@@ -866,8 +866,8 @@ namespace DrameBex
 			}
 			else
 			{
-				this.FilterLists(ChannelType.RADIO);
-				this.crtChannelType = ChannelType.RADIO;
+				this.FilterLists(ChannelType.Radio);
+				this.crtChannelType = ChannelType.Radio;
 				if (this.tabPlayList.SelectedTab == tabChannels)
 					this.crtList = this.lstRadio;
 			}
@@ -1067,9 +1067,9 @@ namespace DrameBex
 			// Any list other than lstChannels, including recent and favourites, opens the dialog
 			// for a radio channel.
 			if (this.crtList == this.lstChannels)
-				frm = new FrmEditChannel(this.cmbCountry.Items, ChannelType.TV, this.folderList);
+				frm = new FrmEditChannel(this.cmbCountry.Items, ChannelType.Television, this.folderList);
 			else
-				frm = new FrmEditChannel(this.cmbCountry.Items, ChannelType.RADIO, this.folderList);
+				frm = new FrmEditChannel(this.cmbCountry.Items, ChannelType.Radio, this.folderList);
 			frm.Left = this.Left + (this.MP.Width - frm.Width) / 2;
 			frm.Top = this.Top + (this.MP.Height - frm.Height) / 2;
 			if (frm.ShowDialog() == DialogResult.OK)
@@ -1086,20 +1086,20 @@ namespace DrameBex
 				if (this.crtFolderName == newChan.Folder)
 				{
 					ListViewItem newItem = newChan.ToListViewItem();
-					if (newChan.Type == ChannelType.TV)
+					if (newChan.Type == ChannelType.Television)
 						this.lstChannels.Items.Add(newItem);
-					else if (newChan.Type == ChannelType.RADIO)
+					else if (newChan.Type == ChannelType.Radio)
 						this.lstRadio.Items.Add(newItem);
 				}
 
 				switch (newChan.Type)
 				{
-					case ChannelType.TV:
+					case ChannelType.Television:
 						Program.ChannelList.Add(newChan);
 						// Setting the flag makes the list get sorted when the form closes.
 						Program.ModChannelList = true;
 						break;
-					case ChannelType.RADIO:
+					case ChannelType.Radio:
 						Program.RadioList.Add(newChan);
 						Program.ModRadioList = true;
 						break;
@@ -1171,21 +1171,21 @@ namespace DrameBex
 					else
 					{
 						ListViewItem newItem = chan.ToListViewItem();
-						if (chan.Type == ChannelType.TV)
+						if (chan.Type == ChannelType.Television)
 							this.lstChannels.Items.Add(newItem);
-						else if (chan.Type == ChannelType.RADIO)
+						else if (chan.Type == ChannelType.Radio)
 							this.lstRadio.Items.Add(newItem);
 					}
 					switch (chan.Type)
 					{
-						case ChannelType.TV:
+						case ChannelType.Television:
 							// Remove and then Add moves the channel to the end of the list. The
 							// sort on close restores the order.
 							Program.ChannelList.Remove(chan);
 							Program.ChannelList.Add(chan);
 							Program.ModChannelList = true;
 							break;
-						case ChannelType.RADIO:
+						case ChannelType.Radio:
 							Program.RadioList.Remove(chan);
 							Program.RadioList.Add(chan);
 							Program.ModRadioList = true;

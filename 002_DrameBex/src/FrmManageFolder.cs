@@ -35,7 +35,7 @@ namespace DrameBex
             cmbCountry.SelectedIndex = 0;
             cmbCountry.SelectedIndexChanged += new System.EventHandler(this.cmbCountry_SelectedIndexChanged);
 
-            crtChannelType = ChannelType.TV;
+            crtChannelType = ChannelType.Television;
             // Setting the index raises cmbType_SelectedIndexChanged, which fills both lists and
             // sets crtChannelList; until then crtChannelList is null.
             cmbType.SelectedIndex = 0;
@@ -109,9 +109,9 @@ namespace DrameBex
             if (showTV)
             {
                 AddChannelsToList(Program.ChannelList, cmbCountry.Text, "country");
-                ShowFolderList(ChannelType.TV);
+                ShowFolderList(ChannelType.Television);
 
-                crtChannelType = ChannelType.TV;
+                crtChannelType = ChannelType.Television;
                 crtChannelList = Program.ChannelList;
             }
             else

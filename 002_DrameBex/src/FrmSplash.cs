@@ -71,7 +71,7 @@ namespace DrameBex
 
         private void FrmSplash_Load(object sender, EventArgs e)
         {
-            channelListfName = Program.ApplicationPath + "\\TV.list";
+            channelListfName = Program.ApplicationPath + "\\tv.list";
             recentListfName = Program.ApplicationPath + "\\recent.list";
             radioListfName = Program.ApplicationPath + "\\radio.list";
             favoritesfName = Program.ApplicationPath + "\\favorites.list";
@@ -82,6 +82,7 @@ namespace DrameBex
                 MessageBox.Show(fileListError, messageCaption, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 DialogResult = DialogResult.Abort;
                 Close();
+                return;
             }
 
             if (!File.Exists(radioListfName))
@@ -89,6 +90,7 @@ namespace DrameBex
                 MessageBox.Show(radioListError, messageCaption, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 DialogResult = DialogResult.Abort;
                 Close();
+                return;
             }
             
             // Read here on the UI thread with no worker, before the background reads start.

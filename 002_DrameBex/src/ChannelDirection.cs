@@ -1,0 +1,11 @@
+namespace DrameBex
+{
+    /// <summary>
+    /// Direction to move in the current channel list
+    /// </summary>
+    public enum ChannelDirection
+    {
+        Next,
+        Previous
+    }
+}
