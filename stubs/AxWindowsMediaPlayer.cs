@@ -122,6 +122,8 @@ namespace AxWMPLib
 
         private void SetStatus(string newStatus)
         {
+            if (playerStatus == newStatus)
+                return;
             playerStatus = newStatus;
             if (PlayStateChange != null)
                 PlayStateChange(this, new _WMPOCXEvents_PlayStateChangeEvent());
