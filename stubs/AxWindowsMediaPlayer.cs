@@ -63,7 +63,7 @@ namespace AxWMPLib
 
             public void pause()
             {
-                if (player.url != "")
+                if (player.playerStatus == "Playing")
                     player.SetStatus("Paused");
             }
 

@@ -23,11 +23,13 @@ namespace EConTech.Windows.MACUI
         public Color TrackLineColor { get; set; }
         public int TrackLineHeight { get; set; }
 
-        protected override void OnValueChanged(EventArgs e)
+        public MACTrackBar()
         {
-            base.OnValueChanged(e);
-            if (ValueChanged != null)
-                ValueChanged(this, Value);
+            base.ValueChanged += delegate
+            {
+                if (ValueChanged != null)
+                    ValueChanged(this, Value);
+            };
         }
     }
 }

@@ -190,7 +190,7 @@ namespace DrameBex
             if (channelList == null)
             {
                 MessageBox.Show(fileListError, messageCaption, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                DialogResult = DialogResult.Cancel;
+                DialogResult = DialogResult.Abort;
                 return;
             }
 

@@ -34,6 +34,27 @@ namespace DrameBex.Tests
             uiThread.SetApartmentState(ApartmentState.STA);
             uiThread.IsBackground = true;
             uiThread.Start();
+            // The program opens links with Process.Start; a program of the link's name on PATH
+            // stands for the browser here and notes that it was started.
+            string bin = Path.Combine(Path.GetTempPath(), "drmbx-bin-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(bin);
+            OpenedLog = Path.Combine(bin, "opened.txt");
+            foreach (string link in new[] { "www.renvebex.example", "www.alpha.example" })
+            {
+                File.WriteAllText(Path.Combine(bin, link), "#!/bin/sh\nbasename \"$0\" >> " + OpenedLog + "\n");
+                System.Diagnostics.Process.Start("chmod", "+x " + Path.Combine(bin, link)).WaitForExit();
+            }
+            Environment.SetEnvironmentVariable("PATH", bin + ":" + Environment.GetEnvironmentVariable("PATH"));
+        }
+
+        public static readonly string OpenedLog;
+
+        /// <summary>Waits up to two seconds for the link to have been opened.</summary>
+        public static bool Opened(string url)
+        {
+            for (int i = 0; i < 40; i++, Thread.Sleep(50))
+                if (File.Exists(OpenedLog) && File.ReadAllLines(OpenedLog).Contains(url)) return true;
+            return false;
         }
 
         /// <summary>Runs the body on the UI thread and rethrows what it threw.</summary>
@@ -86,19 +107,30 @@ namespace DrameBex.Tests
             return c;
         }
 
-        /// <summary>A program folder with a TV list (News: 2, Music: 1) and a radio list (News: 1).</summary>
-        public static string Folder(bool withRadio = true)
+        /// <summary>
+        /// A program folder with a TV list (News: Alpha, Beta; Music: Gamma) and a radio list
+        /// (News: Delta), and a recent list when one is given.
+        /// </summary>
+        public static string Folder(bool withRadio = true, params XMLChannel[] recent)
         {
             string dir = Path.Combine(Path.GetTempPath(), "drmbx-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
             XMLUtils.WriteXMLFile(Path.Combine(dir, "tv.list"), new List<XMLChannel> {
-                Channel("Alpha TV", "France", "News", ChannelType.Television),
+                Info(Channel("Alpha TV", "France", "News", ChannelType.Television)),
                 Channel("Beta TV", "Germany", "News", ChannelType.Television),
                 Channel("Gamma TV", "France", "Music", ChannelType.Television) }, true);
             if (withRadio)
                 XMLUtils.WriteXMLFile(Path.Combine(dir, "radio.list"), new List<XMLChannel> {
                     Channel("Delta FM", "Germany", "News", ChannelType.Radio) }, true);
+            if (recent.Length > 0)
+                XMLUtils.WriteXMLFile(Path.Combine(dir, "recent.list"), recent.ToList(), true);
             return dir;
+        }
+
+        static XMLChannel Info(XMLChannel c)
+        {
+            c.InfoURL = "www.alpha.example";
+            return c;
         }
 
         /// <summary>Runs the splash over a program folder; returns it with its dialog result.</summary>
@@ -134,6 +166,17 @@ namespace DrameBex.Tests
             return list.Items.Cast<ListViewItem>().Select(i => i.SubItems.Count > 1 && i.Tag is XMLFolder ? i.Text + ":" + i.SubItems[1].Text : (i.Tag is XMLChannel ? ((XMLChannel)i.Tag).Name : i.Text)).ToArray();
         }
 
+        public static ListView List(object form, string name) { return Ctl<ListView>(form, name); }
+
+        public static void Click(object form, string handler) { Call(form, handler, null, EventArgs.Empty); }
+
+        /// <summary>Selects the row and double-clicks it, as the list's handler receives it.</summary>
+        public static void Open(FrmMain main, ListView list, string text)
+        {
+            Select(list, text);
+            Call(main, "listView_MouseDoubleClick", list, null);
+        }
+
         public static void Select(ListView list, string text)
         {
             foreach (ListViewItem item in list.Items)
@@ -150,7 +193,9 @@ namespace DrameBex.Tests
             var timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
-                T form = Application.OpenForms.OfType<T>().LastOrDefault(f => f.Visible && f.Modal);
+                // Form stands for a message box.
+                T form = Application.OpenForms.OfType<T>().LastOrDefault(f => f.Visible && f.Modal
+                    && (typeof(T) != typeof(Form) || f.GetType().Name == "MessageBoxForm"));
                 if (form == null) return;
                 timer.Stop();
                 // A message box draws its text itself, so it is read from the box's own field.
