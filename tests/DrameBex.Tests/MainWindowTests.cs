@@ -279,5 +279,78 @@ namespace DrameBex.Tests
                 Assert.True(main.IsDisposed);
             });
         }
+
+        [Fact]
+        public void MoveChannel_NoSelectionFirstAndLastRowsAndFolderRows()
+        {
+            App.Ui(() =>
+            {
+                FrmMain main = App.Start(App.Folder());
+                ListView tv = App.List(main, "lstChannels");
+                AxWindowsMediaPlayer mp = App.Ctl<AxWindowsMediaPlayer>(main, "MP");
+                Action<ChannelDirection> move = dir => App.Call(main, "MoveChannel", dir);
+                App.Open(main, tv, "News");
+                tv.SelectedItems.Clear();
+                move(ChannelDirection.Previous);
+                Assert.Empty(tv.SelectedItems);
+                move(ChannelDirection.Next);
+                Assert.Equal(0, tv.SelectedIndices[0]);
+                Assert.Equal("", mp.URL);
+                Assert.True(App.Ctl<CheckBox>(main, "btnPlay").Checked);
+
+                move(ChannelDirection.Previous);
+                Assert.Equal(0, tv.SelectedIndices[0]);
+                move(ChannelDirection.Next);
+                Assert.Equal("http://stream.example.org/Alpha-TV", mp.URL);
+                move(ChannelDirection.Next);
+                Assert.Equal("http://stream.example.org/Beta-TV", mp.URL);
+                move(ChannelDirection.Next);
+                Assert.Equal(2, tv.SelectedIndices[0]);
+                move(ChannelDirection.Previous);
+                Assert.Equal("http://stream.example.org/Alpha-TV", mp.URL);
+                move(ChannelDirection.Previous);
+                Assert.Equal(0, tv.SelectedIndices[0]);
+                Assert.Equal("Stopped", mp.status);
+                main.Close();
+            });
+        }
+
+        [Fact]
+        public void DeleteFolder_RemovesItsChannelsWhateverTheCaseAndWritesBothLists()
+        {
+            App.Ui(() =>
+            {
+                string dir = App.Folder();
+                FrmMain main = App.Start(dir);
+                App.Radio.Add(App.Channel("Echo FM", "France", "MUSIC", ChannelType.Radio));
+                App.Radio[0].Name = "Delta Two";
+                App.Select(App.List(main, "lstChannels"), "Music");
+                App.Answer<Form>(DialogResult.Yes);
+                App.Click(main, "toolStripMenuItemDeleteFolder_Click");
+                Assert.Equal(new[] { "Delta Two" }, App.Radio.Select(c => c.Name));
+                DialogResult result;
+                Assert.Equal(new[] { "Delta Two" }, App.Splash(dir, out result).RadioList.Select(c => c.Name));
+                main.Close();
+            });
+        }
+
+        [Fact]
+        public void Favourites_TakeAChannelOnlyOnce()
+        {
+            App.Ui(() =>
+            {
+                FrmMain main = App.Start(App.Folder());
+                ListView tv = App.List(main, "lstChannels");
+                App.Open(main, tv, "News");
+                App.Select(tv, "Alpha TV");
+                App.Click(main, "toolAddTofavorites_Click");
+                App.Click(main, "toolAddTofavorites_Click");
+                App.Open(main, tv, "Alpha TV");
+                App.Click(main, "btnFavorite_Click");
+                Assert.Single((List<XMLChannel>)App.Get(main, "favoritesList"));
+                Assert.Equal(new[] { "Alpha TV" }, App.Rows(App.List(main, "lstFavorites")));
+                main.Close();
+            });
+        }
     }
 }
