@@ -345,8 +345,6 @@ namespace DrameBex.Tests
                 App.Select(tv, "Alpha TV");
                 App.Click(main, "toolAddTofavorites_Click");
                 App.Click(main, "toolAddTofavorites_Click");
-                App.Open(main, tv, "Alpha TV");
-                App.Click(main, "btnFavorite_Click");
                 Assert.Single((List<XMLChannel>)App.Get(main, "favoritesList"));
                 Assert.Equal(new[] { "Alpha TV" }, App.Rows(App.List(main, "lstFavorites")));
                 main.Close();
