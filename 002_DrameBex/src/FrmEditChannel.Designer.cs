@@ -149,6 +149,7 @@ namespace DrameBex
             // 
             // btnOK
             // 
+            this.btnOK.BackColor = System.Drawing.SystemColors.Control;
             this.btnOK.Location = new System.Drawing.Point(224, 204);
             this.btnOK.Name = "btnOK";
             this.btnOK.Size = new System.Drawing.Size(75, 23);
@@ -159,6 +160,7 @@ namespace DrameBex
             // 
             // btnCancel
             // 
+            this.btnCancel.BackColor = System.Drawing.SystemColors.Control;
             this.btnCancel.Location = new System.Drawing.Point(305, 204);
             this.btnCancel.Name = "btnCancel";
             this.btnCancel.Size = new System.Drawing.Size(75, 23);

@@ -30,6 +30,7 @@ namespace DrameBex
             // 
             // btnClose
             // 
+            this.btnClose.BackColor = System.Drawing.SystemColors.Control;
             this.btnClose.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.btnClose.Location = new System.Drawing.Point(205, 60);
             this.btnClose.Name = "btnClose";

@@ -39,6 +39,7 @@ namespace DrameBex
             // 
             // btnOK
             // 
+            this.btnOK.BackColor = System.Drawing.SystemColors.Control;
             this.btnOK.Location = new System.Drawing.Point(124, 44);
             this.btnOK.Name = "btnOK";
             this.btnOK.Size = new System.Drawing.Size(75, 23);
@@ -49,6 +50,7 @@ namespace DrameBex
             // 
             // btnCancel
             // 
+            this.btnCancel.BackColor = System.Drawing.SystemColors.Control;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Location = new System.Drawing.Point(205, 44);
             this.btnCancel.Name = "btnCancel";
