@@ -21,12 +21,11 @@ namespace DrameBex.Tests
     {
         const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
         public static readonly Type ProgramType = typeof(FrmMain).Assembly.GetType("DrameBex.Program");
-        static readonly Thread uiThread;
         static readonly System.Collections.Concurrent.BlockingCollection<Action> work = new System.Collections.Concurrent.BlockingCollection<Action>();
 
         static App()
         {
-            uiThread = new Thread(() =>
+            var uiThread = new Thread(() =>
             {
                 SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
                 foreach (Action a in work.GetConsumingEnumerable()) a();
@@ -179,8 +178,9 @@ namespace DrameBex.Tests
 
         public static void Select(ListView list, string text)
         {
+            string[] rows = Rows(list);
             foreach (ListViewItem item in list.Items)
-                item.Selected = Rows(list)[item.Index].Split(':')[0] == text;
+                item.Selected = rows[item.Index].Split(':')[0] == text;
         }
 
         /// <summary>
