@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Text;
+using System.Security;
 
 namespace ChannelLibrary
 {
@@ -185,14 +186,14 @@ namespace ChannelLibrary
                 throw new Exception("Invalid CSV string");
             }
 
-            Country = streamParameters[1];
-            Name = streamParameters[2];
-            URL = streamParameters[3];
-            Category = streamParameters[4];
-            Description = streamParameters[5];
-            InfoURL = streamParameters[6];
+            Country = streamParameters[1].Replace(":;:", ",");
+            Name = streamParameters[2].Replace(":;:", ",");
+            URL = streamParameters[3].Replace(":;:", ",");
+            Category = streamParameters[4].Replace(":;:", ",");
+            Description = streamParameters[5].Replace(":;:", ",");
+            InfoURL = streamParameters[6].Replace(":;:", ",");
             LastAccess = new DateTime(2000, 1, 1, 0, 0, 0);
-            Type = (streamParameters[8] == "Television") ? ChannelType.Television : ChannelType.Radio;
+            Type = (streamParameters[8] == "Television") ? ChannelType.Television : (streamParameters[8] == "MyRenvebex" ? ChannelType.MyRenvebex : ChannelType.Radio);
             chIsOriginal = (streamParameters[9].ToLower() == "true" ? true : false);
             chFolder = XMLUtils.DEFAULT_FOLDER_NAME;
         }
@@ -264,16 +265,16 @@ namespace ChannelLibrary
 
             StringBuilder normalStr = new StringBuilder();
             normalStr.AppendFormat("<Channel>{0}", lend);
-            normalStr.AppendFormat("\t<Country>{0}</Country>{1}", chCountry, lend);
-            normalStr.AppendFormat("\t<Name>{0}</Name>{1}", chName, lend);
-            normalStr.AppendFormat("\t<URL>{0}</URL>{1}", chURL, lend);
-            normalStr.AppendFormat("\t<Category>{0}</Category>{1}", chCategory, lend);
-            normalStr.AppendFormat("\t<Description>{0}</Description>{1}", chDescription, lend);
-            normalStr.AppendFormat("\t<InfoURL>{0}</InfoURL>{1}", chInfoURL, lend);
+            normalStr.AppendFormat("\t<Country>{0}</Country>{1}", SecurityElement.Escape(chCountry), lend);
+            normalStr.AppendFormat("\t<Name>{0}</Name>{1}", SecurityElement.Escape(chName), lend);
+            normalStr.AppendFormat("\t<URL>{0}</URL>{1}", SecurityElement.Escape(chURL), lend);
+            normalStr.AppendFormat("\t<Category>{0}</Category>{1}", SecurityElement.Escape(chCategory), lend);
+            normalStr.AppendFormat("\t<Description>{0}</Description>{1}", SecurityElement.Escape(chDescription), lend);
+            normalStr.AppendFormat("\t<InfoURL>{0}</InfoURL>{1}", SecurityElement.Escape(chInfoURL), lend);
             normalStr.AppendFormat("\t<LastAccess>{0}</LastAccess>{1}", chLastAccess.Ticks.ToString(), lend);
             normalStr.AppendFormat("\t<Type>{0}</Type>{1}", chType, lend);
             normalStr.AppendFormat("\t<Original>{0}</Original>{1}", chIsOriginal, lend);
-            normalStr.AppendFormat("\t<Folder>{0}</Folder>{1}", chFolder, lend);
+            normalStr.AppendFormat("\t<Folder>{0}</Folder>{1}", SecurityElement.Escape(chFolder), lend);
             normalStr.AppendFormat("</Channel>{0}", lend);
             return normalStr.ToString();
         }
@@ -293,10 +294,10 @@ namespace ChannelLibrary
                 throw new Exception("Please enter a country name for channel " + chName);
 
             StringBuilder retStr = new StringBuilder();
-            retStr.AppendFormat(",{0},", chCountry);
+            retStr.AppendFormat(",{0},", chCountry.Replace(",", ":;:"));
             retStr.AppendFormat("{0},", chName.Replace(",", ":;:"));
             retStr.AppendFormat("{0},", chURL.Replace(",", ":;:"));
-            retStr.AppendFormat("{0},", chCategory);
+            retStr.AppendFormat("{0},", chCategory.Replace(",", ":;:"));
             retStr.AppendFormat("{0},", chDescription.Replace(",", ":;:"));
             retStr.AppendFormat("{0},", chInfoURL.Replace(",", ":;:"));
             retStr.AppendFormat("{0},", chLastAccess.Ticks.ToString());
@@ -323,7 +324,7 @@ namespace ChannelLibrary
         /// <returns></returns>
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return this.Name.GetHashCode();
         }
     }
 }

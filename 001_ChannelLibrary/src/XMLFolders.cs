@@ -202,7 +202,7 @@ namespace ChannelLibrary
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return this.Name.GetHashCode();
         }
 
         public override string ToString()

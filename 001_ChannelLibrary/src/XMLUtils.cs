@@ -91,10 +91,16 @@ namespace ChannelLibrary
             }
 
             FileStream fs = new FileStream(fName, FileMode.Create);
-            fs.Write(encryptedData, 0, encryptedData.Length);
+            try
+            {
+                fs.Write(encryptedData, 0, encryptedData.Length);
 
-            fs.Flush();
-            fs.Close();
+                fs.Flush();
+            }
+            finally
+            {
+                fs.Close();
+            }
             return true;
 
         }      

@@ -133,6 +133,8 @@ namespace DrameBex
 		private void ShowFolderList(ListView destList, ChannelType type)
 		{
 			destList.Items.Clear();
+			// No folder is on screen any more, so a new channel is not added as a row.
+			this.crtFolderName = "";
 			this.ShowListHeader(destList, "folder");
 			foreach (XMLFolder folder in folderList)
 			{
@@ -475,8 +477,10 @@ namespace DrameBex
 				XMLUtils.WriteXMLFile(Program.ApplicationPath + "\\tv.list", Program.ChannelList, true);
 				XMLUtils.WriteXMLFile(Program.ApplicationPath + "\\radio.list", Program.RadioList, true);
 			}
-			catch (Exception)
-			{ }	
+			catch (Exception ex)
+			{
+				MessageBox.Show(ex.Message, this.strCaption, MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}	
 		
 			this.WaitPanel(false);
 		}
@@ -844,6 +848,7 @@ namespace DrameBex
 			{
 				this.AddChannelsToList(Program.ChannelList, this.lstChannels, this.cmbCountry.Text, "country");
 				this.AddChannelsToList(Program.RadioList, this.lstRadio, this.cmbCountry.Text, "country");
+				this.crtFolderName = "";
 			}
 			this.WaitPanel(false);
 

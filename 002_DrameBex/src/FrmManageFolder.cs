@@ -219,6 +219,7 @@ namespace DrameBex
                     if (radio.Folder.ToLower() == select.Name.ToLower())
                         Program.RadioList.Remove(radio);
                 }
+                AddChannelsToList(crtChannelList, cmbCountry.Text, "country");
             }
             catch (Exception) { }
             WaitPanel(false);

@@ -228,7 +228,7 @@ namespace DrameBex
             byte[] data;
             try
             {
-                FileStream fs = new FileStream(fName, FileMode.Open);
+                FileStream fs = new FileStream(fName, FileMode.Open, FileAccess.Read);
                 data = new Byte[fs.Length];
                 fs.Read(data, 0, data.Length);
                 fs.Close();

@@ -53,6 +53,9 @@ namespace DrameBex.Tests
                 Assert.Contains("Italy", App.Ctl<ComboBox>(main, "cmbCountry").Items.Cast<string>());
                 App.Open(main, tv, "..");
                 Assert.Equal(new[] { "Movies:1", "Music:1", "News:3" }, App.Rows(tv));
+                App.Answer(DialogResult.None, Fill("Eta TV", "France", "News"));
+                App.Click(main, "toolAddChannelTV_Click");
+                Assert.DoesNotContain("Eta TV", App.Rows(tv));
 
                 App.Open(main, tv, "News");
                 App.Select(tv, "Alpha TV");
@@ -69,7 +72,7 @@ namespace DrameBex.Tests
                 App.Click(main, "toolRemoveChannelTV_Click");
                 Assert.DoesNotContain(App.Tv, c => c.Name == "Beta TV");
                 App.Open(main, tv, "..");
-                Assert.Equal(new[] { "Movies:1", "Music:2", "News:1" }, App.Rows(tv));
+                Assert.Equal(new[] { "Movies:1", "Music:2", "News:2" }, App.Rows(tv));
                 Assert.True((bool)App.Get(App.ProgramType, "ModChannelList"));
                 main.Close();
             });
@@ -143,10 +146,12 @@ namespace DrameBex.Tests
                     App.Click(m, "deleteSelectedToolStripMenuItem_Click");
                     Assert.Equal(new[] { "Beta TV", "Gamma TV" }, App.Tv.Select(c => c.Name));
 
+                    type.SelectedIndex = 1;
                     App.Select(folders, "News");
                     App.Answer<Form>(DialogResult.Yes);
                     App.Click(m, "btnDeleteFolder_Click");
                     Assert.Empty(App.Radio);
+                    Assert.Empty(channels.Items);
                     Assert.DoesNotContain("News", App.Rows(folders).Select(r => r.Split(':')[0]));
                     App.Click(m, "btnFinish_Click");
                 });

@@ -42,6 +42,7 @@ namespace DrameBex.Tests
             var plain = new XMLChannel(Csv.Replace("Television", "Radio"));
             plain.LastAccess = new DateTime(2020, 5, 6, 7, 8, 9);
             plain.Folder = "News";
+            plain.URL = "http://stream.example.org/a?id=1&q=<news>";
             XMLChannel text = Parse(plain.ToXmlString(false)).Single();
             Assert.Equal(plain.ToXmlString(false), text.ToXmlString(false));
             Assert.Equal(ChannelType.Radio, text.Type);
@@ -62,8 +63,10 @@ namespace DrameBex.Tests
             Assert.Equal("Invalid CSV string", Assert.ThrowsAny<Exception>(() => new XMLChannel(",a,b,c,d,e,f,g,h")).Message);
             Assert.Equal(ChannelType.Radio, new XMLChannel(Csv.Replace("Television", "Radio")).Type);
 
-            var commas = new XMLChannel(Csv) { Name = "A,B", URL = "u,1", Description = "d,2", InfoURL = "i,3" };
-            Assert.StartsWith(",France,A:;:B,u:;:1,News,d:;:2,i:;:3,", commas.ToCsvString());
+            var commas = new XMLChannel(Csv) { Country = "Bosnia, Herzegovina", Name = "A,B", URL = "u,1", Category = "News, Sport",
+                Description = "d,2", InfoURL = "i,3", Type = ChannelType.MyRenvebex };
+            Assert.StartsWith(",Bosnia:;: Herzegovina,A:;:B,u:;:1,News:;: Sport,d:;:2,i:;:3,", commas.ToCsvString());
+            Assert.Equal(commas.ToXmlString(false), new XMLChannel(commas.ToCsvString()).ToXmlString(false));
 
             var outputs = new Func<XMLChannel, object>[] { c => c.ToXmlString(true), c => c.ToXmlString(false), c => c.ToCsvString(), c => c.ToListViewItem() };
             foreach (var output in outputs)

@@ -14,7 +14,19 @@ namespace DrameBex.Tests
         {
             App.Ui(() =>
             {
-                FrmMain main = App.Start(App.Folder());
+                // The lists can't be written, as in an install folder a normal user can't write to.
+                string dir = App.Folder();
+                string lists = Path.Combine(dir, "tv.list") + " " + Path.Combine(dir, "radio.list");
+                System.Diagnostics.Process.Start("chattr", "+i " + lists).WaitForExit();
+                FrmMain main;
+                try
+                {
+                    main = App.Start(dir);
+                }
+                finally
+                {
+                    System.Diagnostics.Process.Start("chattr", "-i " + lists).WaitForExit();
+                }
                 Assert.Equal(new[] { "Music:1", "News:2" }, App.Rows(App.Ctl<ListView>(main, "lstChannels")));
                 Assert.Equal(new[] { "Music:0", "News:1" }, App.Rows(App.Ctl<ListView>(main, "lstRadio")));
                 main.Close();
