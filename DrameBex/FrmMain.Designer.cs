@@ -93,7 +93,7 @@ namespace DrameBex
 			this.panTitleBar = new System.Windows.Forms.Panel();
 			this.lblTitleBar = new System.Windows.Forms.Label();
 			this.pictureBox1 = new System.Windows.Forms.PictureBox();
-			this.brnMinimize = new System.Windows.Forms.Button();
+			this.btnMinimize = new System.Windows.Forms.Button();
 			this.imgTitleBar1 = new System.Windows.Forms.ImageList(this.components);
 			this.btnMaximize = new System.Windows.Forms.Button();
 			this.btnExit = new System.Windows.Forms.Button();
@@ -884,7 +884,7 @@ namespace DrameBex
 			this.panTitleBar.Controls.Add(this.btnHideChannels);
 			this.panTitleBar.Controls.Add(this.lblTitleBar);
 			this.panTitleBar.Controls.Add(this.pictureBox1);
-			this.panTitleBar.Controls.Add(this.brnMinimize);
+			this.panTitleBar.Controls.Add(this.btnMinimize);
 			this.panTitleBar.Controls.Add(this.btnMaximize);
 			this.panTitleBar.Controls.Add(this.btnExit);
 			this.panTitleBar.Dock = System.Windows.Forms.DockStyle.Top;
@@ -917,25 +917,25 @@ namespace DrameBex
 			this.pictureBox1.TabStop = false;
 			this.pictureBox1.Visible = false;
 			// 
-			// brnMinimize
+			// btnMinimize
 			// 
-			this.brnMinimize.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.brnMinimize.BackColor = System.Drawing.Color.Black;
-			this.brnMinimize.FlatAppearance.BorderSize = 0;
-			this.brnMinimize.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-			this.brnMinimize.ImageIndex = 3;
-			this.brnMinimize.ImageList = this.imgTitleBar1;
-			this.brnMinimize.Location = new System.Drawing.Point(751, -1);
-			this.brnMinimize.Name = "brnMinimize";
-			this.brnMinimize.Size = new System.Drawing.Size(20, 15);
-			this.brnMinimize.TabIndex = 3;
-			this.brnMinimize.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-			this.brnMinimize.UseVisualStyleBackColor = true;
-			this.brnMinimize.MouseLeave += new System.EventHandler(this.controlBtn_MouseLeave);
-			this.brnMinimize.Click += new System.EventHandler(this.brnMinimize_Click);
-			this.brnMinimize.MouseDown += new System.Windows.Forms.MouseEventHandler(this.controlBtn_MouseDown);
-			this.brnMinimize.MouseEnter += new System.EventHandler(this.controlBtn_MouseEnter);
-			this.brnMinimize.MouseUp += new System.Windows.Forms.MouseEventHandler(this.controlBtn_MouseUp);
+			this.btnMinimize.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+			this.btnMinimize.BackColor = System.Drawing.Color.Black;
+			this.btnMinimize.FlatAppearance.BorderSize = 0;
+			this.btnMinimize.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+			this.btnMinimize.ImageIndex = 3;
+			this.btnMinimize.ImageList = this.imgTitleBar1;
+			this.btnMinimize.Location = new System.Drawing.Point(751, -1);
+			this.btnMinimize.Name = "btnMinimize";
+			this.btnMinimize.Size = new System.Drawing.Size(20, 15);
+			this.btnMinimize.TabIndex = 3;
+			this.btnMinimize.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+			this.btnMinimize.UseVisualStyleBackColor = true;
+			this.btnMinimize.MouseLeave += new System.EventHandler(this.controlBtn_MouseLeave);
+			this.btnMinimize.Click += new System.EventHandler(this.btnMinimize_Click);
+			this.btnMinimize.MouseDown += new System.Windows.Forms.MouseEventHandler(this.controlBtn_MouseDown);
+			this.btnMinimize.MouseEnter += new System.EventHandler(this.controlBtn_MouseEnter);
+			this.btnMinimize.MouseUp += new System.Windows.Forms.MouseEventHandler(this.controlBtn_MouseUp);
 			// 
 			// imgTitleBar1
 			// 
@@ -1477,7 +1477,7 @@ namespace DrameBex
 		private System.Windows.Forms.Panel panTitleBar;
 		private System.Windows.Forms.Label lblTitleBar;
 		private System.Windows.Forms.PictureBox pictureBox1;
-		private System.Windows.Forms.Button brnMinimize;
+		private System.Windows.Forms.Button btnMinimize;
 		private System.Windows.Forms.Button btnMaximize;
 		private System.Windows.Forms.Button btnExit;
 		private System.Windows.Forms.Button btnHideChannels;

@@ -1038,7 +1038,7 @@ namespace DrameBex
 		#endregion
 
 		#region Title Buttons
-		private void brnMinimize_Click(object sender, EventArgs e)
+		private void btnMinimize_Click(object sender, EventArgs e)
 		{
 			this.WindowState = FormWindowState.Minimized;
 		}

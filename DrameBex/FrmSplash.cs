@@ -277,8 +277,8 @@ namespace DrameBex
             {
                 try
                 {
-                    TimeSpan spam = DateTime.Now.Subtract(channel.LastAccess);
-                    if (spam.Days<=Program.RecentListDays)
+                    TimeSpan span = DateTime.Now.Subtract(channel.LastAccess);
+                    if (span.Days<=Program.RecentListDays)
                     {
                         cleanedList.Add(channel);
                     }
