@@ -178,9 +178,7 @@ namespace ChannelLibrary
         /// <param name="csvLine">CSV formatted string</param>
         public XMLChannel(string csvLine)
         {
-            char[] delimiter = { (','), };
-
-            string[] streamParameters = csvLine.Split(delimiter);
+            string[] streamParameters = csvLine.Split(',');
             if (streamParameters.Length < 10)
             {
                 throw new Exception("Invalid CSV string");
@@ -194,7 +192,7 @@ namespace ChannelLibrary
             InfoURL = streamParameters[6].Replace(":;:", ",");
             LastAccess = new DateTime(2000, 1, 1, 0, 0, 0);
             Type = (streamParameters[8] == "Television") ? ChannelType.Television : (streamParameters[8] == "MyRenvebex" ? ChannelType.MyRenvebex : ChannelType.Radio);
-            chIsOriginal = (streamParameters[9].ToLower() == "true" ? true : false);
+            chIsOriginal = streamParameters[9].ToLower() == "true";
             chFolder = XMLUtils.DEFAULT_FOLDER_NAME;
         }
         /// <summary>

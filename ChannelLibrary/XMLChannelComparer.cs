@@ -10,10 +10,10 @@ namespace ChannelLibrary
     {
         public int Compare(XMLChannel x, XMLChannel y)
         {
-            int ret = x.Country.ToString().CompareTo(y.Country.ToString());
+            int ret = x.Country.CompareTo(y.Country);
 
             if (ret == 0)
-                return x.Name.ToString().CompareTo(y.Name.ToString());
+                return x.Name.CompareTo(y.Name);
 
             return ret;
         }

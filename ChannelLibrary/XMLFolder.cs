@@ -218,7 +218,7 @@ namespace ChannelLibrary
     {
         public int Compare(XMLFolder x, XMLFolder y)
         {
-            return x.Name.ToString().CompareTo(y.Name.ToString());
+            return x.Name.CompareTo(y.Name);
         }
     }
 }

@@ -110,7 +110,7 @@ namespace ChannelLibrary
 
                             if (currentTag == "original")
                                 if (insideChannel)
-                                    tmpChannel.Original = (reader.Value.ToLower() == "true" ? true : false);
+                                    tmpChannel.Original = reader.Value.ToLower() == "true";
 
                             if (currentTag == "folder")
                                 if (insideChannel)

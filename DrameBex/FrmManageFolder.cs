@@ -103,7 +103,7 @@ namespace DrameBex
 
         private void cmbType_SelectedIndexChanged(object sender, EventArgs e)
         {
-            bool showTV = ((cmbType.SelectedIndex == 0)?true:false);
+            bool showTV = cmbType.SelectedIndex == 0;
 
             WaitPanel(true);
             if (showTV)
@@ -161,14 +161,14 @@ namespace DrameBex
         {
             // Items 1 and 2 are Delete Folder and Rename Folder, which need a selected folder; Add
             // Folder (item 0) always stays enabled.
-            mnuContextFolder.Items[2].Enabled = (lstFolders.SelectedItems.Count != 0) ? true : false;
-            mnuContextFolder.Items[1].Enabled = (lstFolders.SelectedItems.Count != 0) ? true : false;
+            mnuContextFolder.Items[2].Enabled = lstFolders.SelectedItems.Count != 0;
+            mnuContextFolder.Items[1].Enabled = lstFolders.SelectedItems.Count != 0;
         }
 
         private void lstFolders_SelectedIndexChanged(object sender, EventArgs e)
         {
-            btnDeleteFolder.Enabled = (lstFolders.SelectedItems.Count > 0) ? true : false;
-            btnMoveToFolder.Enabled = (lstChannels.CheckedItems.Count > 0 && lstFolders.SelectedItems.Count > 0) ? true : false;
+            btnDeleteFolder.Enabled = lstFolders.SelectedItems.Count > 0;
+            btnMoveToFolder.Enabled = lstChannels.CheckedItems.Count > 0 && lstFolders.SelectedItems.Count > 0;
         }
 
         private void btnAddFolder_Click(object sender, EventArgs e)
@@ -295,7 +295,7 @@ namespace DrameBex
         private void lstChannels_ItemChecked(object sender, ItemCheckedEventArgs e)
         {
             // Assign needs at least one checked channel and a selected folder.
-            btnMoveToFolder.Enabled = (lstChannels.CheckedItems.Count > 0 && lstFolders.SelectedItems.Count > 0) ? true : false;
+            btnMoveToFolder.Enabled = lstChannels.CheckedItems.Count > 0 && lstFolders.SelectedItems.Count > 0;
         }
 
         private void btnMoveToFolder_Click(object sender, EventArgs e)

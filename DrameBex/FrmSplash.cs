@@ -262,7 +262,7 @@ namespace DrameBex
                 return null;
             }
                         
-            return channels.ChannelList; ;
+            return channels.ChannelList;
         }
 
         /// <summary>

@@ -14,11 +14,11 @@ namespace DrameBex
         {
             // String.CompareTo uses current-culture comparison, so order can differ between
             // machines' locales.
-            int val = x.Country.ToString().CompareTo(y.Country.ToString());
+            int val = x.Country.CompareTo(y.Country);
 
             if (val == 0)
             {
-                return x.Name.ToString().CompareTo(y.Name.ToString());
+                return x.Name.CompareTo(y.Name);
             }
             else
                 return val;
