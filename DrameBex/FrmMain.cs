@@ -779,8 +779,7 @@ namespace DrameBex
 
 		private void MP_KeyUpEvent(object sender, AxWMPLib._WMPOCXEvents_KeyUpEvent e)
 		{
-			// Key code 27 is Escape.
-			if (this.MP.fullScreen && e.nKeyCode == 27)
+			if (this.MP.fullScreen && e.nKeyCode == (int)Keys.Escape)
 				this.MP.fullScreen = false;
 		}
 
@@ -1020,18 +1019,18 @@ namespace DrameBex
 			{
 				// MinimumSize is lowered before Width is set, because the narrower width would
 				// otherwise be held at the old minimum.
-				this.MinimumSize = new Size(560, this.MinimumSize.Height);
+				this.MinimumSize = new Size(Program.PLAYER_WIDTH_WO_CHANNELLIST, this.MinimumSize.Height);
 				if (this.WindowState != FormWindowState.Maximized)
-					this.Width = 560;				
+					this.Width = Program.PLAYER_WIDTH_WO_CHANNELLIST;				
 				// 8 is the press image. After MouseUp and MouseLeave each subtract one, it settles
 				// on 6, the normal expand image. Likewise 5 settles on 3.
 				this.btnHideChannels.ImageIndex = 8;		
 			}
 			else
 			{
-				this.MinimumSize = new Size(840, this.MinimumSize.Height);
+				this.MinimumSize = new Size(Program.PLAYER_WIDTH_W_CHANNELLIST, this.MinimumSize.Height);
 				if (this.WindowState != FormWindowState.Maximized)
-					this.Width = 840;
+					this.Width = Program.PLAYER_WIDTH_W_CHANNELLIST;
 				this.btnHideChannels.ImageIndex = 5;				
 			}
 		}
@@ -1051,7 +1050,7 @@ namespace DrameBex
 			{
 				this.WindowState = FormWindowState.Normal;
 				// The restored width matches the list panel state set in btnHideChannels_Click.
-				this.Width = (this.MainContainer.Panel2Collapsed) ? 560 : 840;
+				this.Width = (this.MainContainer.Panel2Collapsed) ? Program.PLAYER_WIDTH_WO_CHANNELLIST : Program.PLAYER_WIDTH_W_CHANNELLIST;
 			}
 		}
 
