@@ -15,7 +15,6 @@ namespace DrameBex
 		private string strCaption = "DrameBex-TVS 2150";
 		private string strAll = "(All)";
 		private string crtFolderName = "";
-		private bool channelHidden;
 		private bool pressed;
 		private bool stoppedManually;
 		private bool FORCEEXIT;

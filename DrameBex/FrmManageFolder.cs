@@ -20,11 +20,11 @@ namespace DrameBex
 
         public FrmManageFolder(ComboBox.ObjectCollection countries, List<XMLFolder> folderList)
         {
-            // Detached so that setting the first entry below does not reload the channel list
-            // before a channel type is chosen.
             InitializeComponent();
             this.folderList = folderList;
 
+            // Detached so that setting the first entry below does not reload the channel list
+            // before a channel type is chosen.
             cmbCountry.SelectedIndexChanged -= new System.EventHandler(this.cmbCountry_SelectedIndexChanged);
             cmbCountry.Items.Add(strAll);
             // Starts at 1, so entry 0 of the caller's list is never copied; strAll takes slot 0

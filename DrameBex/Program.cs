@@ -12,7 +12,7 @@ namespace DrameBex
         /// <summary>
         /// Shared ".." entry that lets folder views step up one level.
         /// </summary>
-        public static ChannelLibrary.XMLFolder upFolderItem = new XMLFolder("..");
+        public static XMLFolder upFolderItem = new XMLFolder("..");
         public static XMLChannelComparer chanComp = new XMLChannelComparer();
         public static XMLFolderComparerByName folderComp = new XMLFolderComparerByName();
         /// <summary>
@@ -39,9 +39,9 @@ namespace DrameBex
 
         private static string languagePath;
 
-        private static System.Collections.Generic.List<ChannelLibrary.XMLChannel> channelList;
+        private static List<XMLChannel> channelList;
 
-        private static System.Collections.Generic.List<ChannelLibrary.XMLChannel> radioList;
+        private static List<XMLChannel> radioList;
 
         public static string LanguagePath
         {
@@ -75,7 +75,7 @@ namespace DrameBex
             }
         }
 
-        public static System.Collections.Generic.List<ChannelLibrary.XMLChannel> ChannelList
+        public static List<XMLChannel> ChannelList
         {
             get
             {
@@ -83,7 +83,7 @@ namespace DrameBex
             }
         }
 
-        public static System.Collections.Generic.List<ChannelLibrary.XMLChannel> RadioList
+        public static List<XMLChannel> RadioList
         {
             get
             {
@@ -120,12 +120,12 @@ namespace DrameBex
         [STAThread]
         static void Main()
         {
-            System.Windows.Forms.Application.EnableVisualStyles();
-            System.Windows.Forms.Application.SetCompatibleTextRenderingDefault(false);
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
 
             // Set before any form is created so the splash can build file paths from
             // ApplicationPath.
-            appPath = Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath);
+            appPath = Path.GetDirectoryName(Application.ExecutablePath);
             FrmSplash splash = new FrmSplash();
 
             // Abort from the splash ends the program before any list is published or the main
@@ -150,7 +150,7 @@ namespace DrameBex
             // shown and Main then returns, which ends the program.
             try
             {
-                System.Windows.Forms.Application.Run(mainForm);
+                Application.Run(mainForm);
             }
             catch(Exception ex)
             {
