@@ -294,7 +294,7 @@ namespace DrameBex
 		#region PlayList click
 		private void toolPlayChannel_Click(object sender, EventArgs e)
 		{
-			listView_MouseDoubleClick(this.lstChannels, null);
+			listView_MouseDoubleClick(sender == this.toolPlayChannel ? this.lstFavorites : this.lstChannels, null);
 		}
 
 		private void toolViewInfo_Click(object sender, EventArgs e)

@@ -199,6 +199,13 @@ namespace DrameBex.Tests
                 App.Ctl<ComboBox>(main, "cmbType").SelectedIndex = 0;
                 Assert.Equal(new[] { "Alpha TV", "Beta TV" }, App.Rows(favorites));
 
+                // The favourites menu's Play plays the favourite, not the Channels list's selection.
+                App.Select(favorites, "Alpha TV");
+                App.Select(tv, "Beta TV");
+                App.Ctl<ToolStripMenuItem>(main, "toolPlayChannel").PerformClick();
+                Assert.Equal("http://stream.example.org/Alpha-TV", App.Ctl<AxWindowsMediaPlayer>(main, "MP").URL);
+                Assert.Equal("Stream status - Playing channel : Alpha TV", Status(main));
+
                 App.Click(main, "btnSelAll_Click");
                 Assert.Equal(2, favorites.CheckedItems.Count);
                 App.Click(main, "btnDeselAll_Click");
